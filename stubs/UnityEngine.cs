@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: only what the scripts use.
+namespace UnityEngine
+{
+    public class MonoBehaviour
+    {
+    }
+    public static class Debug
+    {
+        public static void Log(object message) { System.Console.WriteLine(message); }
+    }
+}
